@@ -16,7 +16,7 @@ namespace pr._21_102_eldaria_2
 
         private void btnEnter_Click(object sender, RoutedEventArgs e)
         {
-            // Only lowercase Latin vowels match, so "Apple" counts as 2.
+            // Latin vowels match in either case, as the text is lower-cased, so "Apple" counts as 2.
             char[] vowels = { 'a', 'e', 'i', 'o', 'u', 'i' };
             // Text of only spaces passes this check, and the longest word then shows as an empty
             // string.
@@ -39,7 +39,7 @@ namespace pr._21_102_eldaria_2
                         }
                     }
                     lbLongWord.Content = longWord;
-                    char[] xyz = tbWords.Text.ToCharArray();
+                    char[] xyz = tbWords.Text.ToLowerInvariant().ToCharArray();
                     int count = 0;
                     for (int i = 0; i < xyz.Length; i++)
                     {
