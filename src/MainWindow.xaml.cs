@@ -39,13 +39,13 @@ namespace pr._21_102_eldaria_2
                         }
                     }
                     lbLongWord.Content = longWord;
-                    char[] xyz = tbWords.Text.ToLowerInvariant().ToCharArray();
+                    char[] chars = tbWords.Text.ToLowerInvariant().ToCharArray();
                     int count = 0;
-                    for (int i = 0; i < xyz.Length; i++)
+                    for (int i = 0; i < chars.Length; i++)
                     {
-                        foreach (char x in vowels)
+                        foreach (char vowel in vowels)
                         {
-                            if (xyz[i] == x)
+                            if (chars[i] == vowel)
                             {
                                 count++;
                                 // Stop at the first match so each character is counted at most
